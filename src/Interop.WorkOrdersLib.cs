@@ -1164,7 +1164,7 @@ namespace WorkOrdersLib
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Suppressing finalization after the explicit call keeps the same cleanup from running
             // a second time on the finalizer thread.
             System.GC.SuppressFinalize((object)this);

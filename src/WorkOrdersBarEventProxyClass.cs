@@ -25,5 +25,16 @@ namespace WorkOrdersLib
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(2)]
     public virtual extern void DisplayWOErrors([In, MarshalAs(UnmanagedType.IUnknown)] object pErrorUnk);
+    public virtual extern event _IWorkOrdersBarEventProxyEvents_AddRequestedEventHandler AddRequested;
+    public virtual extern event _IWorkOrdersBarEventProxyEvents_ImportRequestedEventHandler ImportRequested;
+    public virtual extern event _IWorkOrdersBarEventProxyEvents_ExportRequestedEventHandler ExportRequested;
+    public virtual extern event _IWorkOrdersBarEventProxyEvents_PrintRequestedEventHandler PrintRequested;
+    public virtual extern event _IWorkOrdersBarEventProxyEvents_TransferTemplateRequestedEventHandler TransferTemplateRequested;
+    public virtual extern event _IWorkOrdersBarEventProxyEvents_ConvertImageRequestedEventHandler ConvertImageRequested;
+    public virtual extern event _IWorkOrdersBarEventProxyEvents_RefreshRequestedEventHandler RefreshRequested;
+    public virtual extern event _IWorkOrdersBarEventProxyEvents_PurgeRequestedEventHandler PurgeRequested;
+    public virtual extern event _IWorkOrdersBarEventProxyEvents_PageSetupRequestedEventHandler PageSetupRequested;
+    public virtual extern event _IWorkOrdersBarEventProxyEvents_AnalyzeImageRequestedEventHandler AnalyzeImageRequested;
+    public virtual extern event _IWorkOrdersBarEventProxyEvents_SendToMailRequestedEventHandler SendToMailRequested;
   }
 }

@@ -39,5 +39,9 @@ namespace WorkOrdersLib
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(18)]
     public virtual extern void UpdateWOGridForCssJobId();
+    public virtual extern event _IWorkOrdersViewEvents_ConvertImageToTemplateRequestedEventHandler ConvertImageToTemplateRequested;
+    public virtual extern event _IWorkOrdersViewEvents_ConnectToImageRequestedEventHandler ConnectToImageRequested;
+    public virtual extern event _IWorkOrdersViewEvents_MakeWorkOrderActiveRequestedEventHandler MakeWorkOrderActiveRequested;
+    public virtual extern event _IWorkOrdersViewEvents_SortOrderChangedEventHandler SortOrderChanged;
   }
 }

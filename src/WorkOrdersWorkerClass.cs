@@ -112,5 +112,27 @@ namespace WorkOrdersLib
     [DispId(30)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void CreateCSVHeader([MarshalAs(UnmanagedType.BStr)] out string WOHeaderInfo, [MarshalAs(UnmanagedType.BStr)] out string ImageHeaderInfo, [In, MarshalAs(UnmanagedType.BStr)] string strImageName);
+    public virtual extern event _IWorkOrdersWorkerEvents_SystemConnectedEventHandler SystemConnected;
+    public virtual extern event _IWorkOrdersWorkerEvents_SystemDisconnectedEventHandler SystemDisconnected;
+    public virtual extern event _IWorkOrdersWorkerEvents_WorkerErrorEventHandler WorkerError;
+    public virtual extern event _IWorkOrdersWorkerEvents_ImageCreatedEventHandler ImageCreated;
+    public virtual extern event _IWorkOrdersWorkerEvents_ImageCreationFailedEventHandler ImageCreationFailed;
+    public virtual extern event _IWorkOrdersWorkerEvents_TemplateTransferredEventHandler TemplateTransferred;
+    public virtual extern event _IWorkOrdersWorkerEvents_TemplateTransferFailedEventHandler TemplateTransferFailed;
+    public virtual extern event _IWorkOrdersWorkerEvents_UpdateProgressMessageEventHandler UpdateProgressMessage;
+    public virtual extern event _IWorkOrdersWorkerEvents_UpdateProgressPercentEventHandler UpdateProgressPercent;
+    public virtual extern event _IWorkOrdersWorkerEvents_ConnectionInitializationFailedEventHandler ConnectionInitializationFailed;
+    public virtual extern event _IWorkOrdersWorkerEvents_SystemConnectedInvalidStateEventHandler SystemConnectedInvalidState;
+    public virtual extern event _IWorkOrdersWorkerEvents_UpgradeProgressUpdateEventHandler UpgradeProgressUpdate;
+    public virtual extern event _IWorkOrdersWorkerEvents_UpgradeTaskUpdateEventHandler UpgradeTaskUpdate;
+    public virtual extern event _IWorkOrdersWorkerEvents_LegacyUpdateFailedEventHandler LegacyUpdateFailed;
+    public virtual extern event _IWorkOrdersWorkerEvents_UpgradeCompletedEventHandler UpgradeCompleted;
+    public virtual extern event _IWorkOrdersWorkerEvents_UpgradeFailedEventHandler UpgradeFailed;
+    public virtual extern event _IWorkOrdersWorkerEvents_UpdateProgressExportAllEventHandler UpdateProgressExportAll;
+    public virtual extern event _IWorkOrdersWorkerEvents_UnExportedImageListEventHandler UnExportedImageList;
+    public virtual extern event _IWorkOrdersWorkerEvents_DisplayImageConflictDialogEventHandler DisplayImageConflictDialog;
+    public virtual extern event _IWorkOrdersWorkerEvents_ActivateImageEventHandler ActivateImage;
+    public virtual extern event _IWorkOrdersWorkerEvents_SystemConnectionInterruptedEventHandler SystemConnectionInterrupted;
+    public virtual extern event _IWorkOrdersWorkerEvents_SystemConnectionRestoredEventHandler SystemConnectionRestored;
   }
 }

@@ -1935,9 +1935,9 @@ namespace WorkOrdersLib {
         ///The IDisposable interface method implementation.
         ///</summary>
         public void Dispose() {
-            // Dispose runs Finalize directly. SuppressFinalize then stops the garbage collector
+            // Dispose runs Object.Finalize through reflection. SuppressFinalize then stops the garbage collector
             // from running the finalizer again for this object.
-            Finalize();
+            typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

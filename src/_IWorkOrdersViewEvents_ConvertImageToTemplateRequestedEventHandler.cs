@@ -1,0 +1,10 @@
+namespace WorkOrdersLib
+{
+  using System.Runtime.InteropServices;
+
+  /// <summary>
+  /// Hidden from COM; used only to attach managed handlers to the event.
+  /// </summary>
+  [ComVisible(false)]
+  public delegate void _IWorkOrdersViewEvents_ConvertImageToTemplateRequestedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string a);
+}
