@@ -45,10 +45,10 @@ namespace WorkOrdersLib.Tests
     {
       StandInComponent toolbar = new StandInComponent(typeof(_IWorkOrdersBarEventProxyEvents));
       _IWorkOrdersBarEventProxyEvents_Event events = StandInRuntime.EventInterface<_IWorkOrdersBarEventProxyEvents_Event>(toolbar);
-      int refreshes = 0;
+      int pageSetups = 0;
       events.RefreshRequested += Run;
       events.RefreshRequested += Run;
-      events.PageSetupRequested += () => refreshes++;
+      events.PageSetupRequested += () => pageSetups++;
 
       toolbar.Raise<_IWorkOrdersBarEventProxyEvents>(sink => sink.RefreshRequested());
       Assert.Equal(2, runs);
@@ -56,7 +56,7 @@ namespace WorkOrdersLib.Tests
       events.RefreshRequested -= Run;
       toolbar.Raise<_IWorkOrdersBarEventProxyEvents>(sink => { sink.RefreshRequested(); sink.PageSetupRequested(); });
       Assert.Equal(3, runs);
-      Assert.Equal(1, refreshes);
+      Assert.Equal(1, pageSetups);
 
       events.RefreshRequested -= Run;
       Assert.Equal(1, toolbar.Raise<_IWorkOrdersBarEventProxyEvents>(sink => sink.RefreshRequested()));
