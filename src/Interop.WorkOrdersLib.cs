@@ -1162,6 +1162,36 @@ namespace WorkOrdersLib
             this.m_wkConnectionPointContainer = new System.WeakReference((object)(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false);
         }
 
+        /// <summary>
+        /// The finalizer, which Dispose runs too: it unadvises every sink still listed and
+        /// releases the connection point, so the component calls no handler through a provider
+        /// that has been let go. Nothing may leave it, since it also runs on the finalizer thread.
+        /// </summary>
+        ~_IWorkOrdersBarEventProxyEvents_EventProvider()
+        {
+            bool __lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IWorkOrdersBarEventProxyEvents_SinkHelper eventSinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
+                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (__lockTaken)
+                    System.Threading.Monitor.Exit((object)this);
+            }
+        }
+
         public void Dispose()
         {
             typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

@@ -464,6 +464,40 @@ namespace WorkOrdersLib
             return;
         }
 
+        /// <summary>
+        /// The finalizer, which Dispose runs too: it unadvises every sink still listed and releases
+        /// the connection point, so the component calls no handler through a provider that has been
+        /// let go. Nothing may leave it, since it also runs on the finalizer thread.
+        /// </summary>
+        ~_IWorkOrdersViewEvents_EventProvider()
+        {
+            System.Boolean __lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper t_SinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (__lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
         public void Dispose()
         {
             typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -610,6 +644,38 @@ namespace WorkOrdersLib
         {
             m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a)), false);
             return;
+        }
+
+        /// <summary>
+        /// The finalizer, which Dispose runs too, works as in the work-orders view provider.
+        /// </summary>
+        ~_ITemplatesViewEvents_EventProvider()
+        {
+            System.Boolean __lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (WorkOrdersLib._ITemplatesViewEvents_SinkHelper t_SinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (__lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
         }
 
         public void Dispose()

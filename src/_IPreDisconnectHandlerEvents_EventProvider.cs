@@ -111,6 +111,38 @@ namespace WorkOrdersLib
             return;
         }
 
+        /// <summary>
+        /// The finalizer, which Dispose runs too, works as in the work-orders view provider.
+        /// </summary>
+        ~_IPreDisconnectHandlerEvents_EventProvider()
+        {
+            System.Boolean __lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (WorkOrdersLib._IPreDisconnectHandlerEvents_SinkHelper t_SinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (__lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
         public void Dispose()
         {
             typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

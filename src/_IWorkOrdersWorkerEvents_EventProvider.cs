@@ -1932,11 +1932,39 @@ namespace WorkOrdersLib {
         }
         
         /// <summary>
+        ///The finalizer, which Dispose runs too.
+        ///</summary>
+        ~_IWorkOrdersWorkerEvents_EventProvider() {
+            // Every sink still listed is unadvised and the connection point released, so the
+            // component calls no handler through a provider that has been let go. Nothing may
+            // leave this method, since it also runs on the finalizer thread.
+            bool acquiredLock = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref acquiredLock);
+                if ((m_ConnectionPoint != null)) {
+                    foreach (_IWorkOrdersWorkerEvents_SinkHelper mSinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                if (acquiredLock) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        
+        /// <summary>
         ///The IDisposable interface method implementation.
         ///</summary>
         public void Dispose() {
-            // Dispose runs Object.Finalize through reflection. SuppressFinalize then stops the garbage collector
-            // from running the finalizer again for this object.
+            // Dispose runs the finalizer through reflection, which calls the override above. SuppressFinalize
+            // then stops the garbage collector from running the finalizer again for this object.
             typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }

@@ -159,6 +159,37 @@ namespace WorkOrdersLib.Tests
     }
 
     /// <summary>
+    /// Dispose, which the runtime calls when it releases the component object, unadvises every sink
+    /// still advised, in each provider; the release of the connection point after it needs COM.
+    /// </summary>
+    [Fact]
+    public void DisposeUnadvisesEverySinkStillAdvised()
+    {
+      StandInComponent component = new StandInComponent(typeof(_IWorkOrdersWorkerEvents), typeof(_IWorkOrdersBarEventProxyEvents), typeof(_IWorkOrdersViewEvents), typeof(_ITemplatesViewEvents), typeof(_IPreDisconnectHandlerEvents));
+      _IWorkOrdersWorkerEvents_Event worker = StandInRuntime.EventInterface<_IWorkOrdersWorkerEvents_Event>(component);
+      _IWorkOrdersBarEventProxyEvents_Event toolbar = StandInRuntime.EventInterface<_IWorkOrdersBarEventProxyEvents_Event>(component);
+      _IWorkOrdersViewEvents_Event view = StandInRuntime.EventInterface<_IWorkOrdersViewEvents_Event>(component);
+      _ITemplatesViewEvents_Event templates = StandInRuntime.EventInterface<_ITemplatesViewEvents_Event>(component);
+      _IPreDisconnectHandlerEvents_Event preDisconnect = StandInRuntime.EventInterface<_IPreDisconnectHandlerEvents_Event>(component);
+      worker.SystemConnected += Run;
+      worker.UpdateProgressPercent += Run;
+      toolbar.RefreshRequested += Run;
+      view.SortOrderChanged += (column, order) => Run();
+      templates.TransferTemplateRequested += template => Run();
+      preDisconnect.HandlePreDisconnectRequested += Run;
+
+      foreach (object provider in new object[] { worker, toolbar, view, templates, preDisconnect })
+      {
+        ((IDisposable)provider).Dispose();
+      }
+      Assert.Equal(0, component.Raise<_IWorkOrdersWorkerEvents>(sink => { sink.SystemConnected(); sink.UpdateProgressPercent(1); }));
+      Assert.Equal(0, component.Raise<_IWorkOrdersBarEventProxyEvents>(sink => sink.RefreshRequested()));
+      Assert.Equal(0, component.Raise<_IWorkOrdersViewEvents>(sink => sink.SortOrderChanged("Name", 1)));
+      Assert.Equal(0, component.Raise<_ITemplatesViewEvents>(sink => sink.TransferTemplateRequested("T1")));
+      Assert.Equal(0, component.Raise<_IPreDisconnectHandlerEvents>(sink => sink.HandlePreDisconnectRequested()));
+    }
+
+    /// <summary>
     /// The last sink is unadvised; the release of the connection point after it needs COM, which
     /// this platform does not have.
     /// </summary>
