@@ -51,10 +51,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the SystemConnected event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_SystemConnectedEventHandler.
         ///</param>
-        public void add_SystemConnected(_IWorkOrdersWorkerEvents_SystemConnectedEventHandler mkvertMember) {
+        public void add_SystemConnected(_IWorkOrdersWorkerEvents_SystemConnectedEventHandler handler) {
 		    // Each call advises a separate sink on the shared connection point. Registering the
 		    // same delegate twice therefore gives two sinks and two cookies, and it takes two
 		    // remove calls to drop both.
@@ -85,7 +85,7 @@ namespace WorkOrdersLib {
 		        tempSinkHelper.m_dwCookie = tempCookie;
 		        // Only this event's delegate field is assigned on the new helper. The remove
 		        // methods tell event kinds apart by which delegate field is non-null.
-		        tempSinkHelper.m_SystemConnectedDelegate = mkvertMember;
+		        tempSinkHelper.m_SystemConnectedDelegate = handler;
 		        // List order is registration order. That order decides which of several equal
 		        // handlers a remove call finds first.
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -104,10 +104,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_SystemConnectedEventHandler.
         ///</param>
-        public void remove_SystemConnected(_IWorkOrdersWorkerEvents_SystemConnectedEventHandler mkvertMember) {
+        public void remove_SystemConnected(_IWorkOrdersWorkerEvents_SystemConnectedEventHandler handler) {
 		    // A call removes at most one registration: the first helper, in registration order,
 		    // whose SystemConnected delegate equals the argument. A handler that was never added,
 		    // or was already removed, leaves everything unchanged.
@@ -134,7 +134,7 @@ namespace WorkOrdersLib {
 		                    // delegate, the whole invocation list). A new delegate built over the
 		                    // same instance and method therefore matches the one that was added.
 		                    if (((mSinkHelper.m_SystemConnectedDelegate != null) 
-		                                && mSinkHelper.m_SystemConnectedDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_SystemConnectedDelegate.Equals(handler))) {
 		                        // The loop always breaks right after RemoveAt, so the shifted
 		                        // indices and the now stale mSinkCount are never used again. The
 		                        // helper leaves the list before Unadvise runs.
@@ -176,10 +176,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the SystemDisconnected event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_SystemDisconnectedEventHandler.
         ///</param>
-        public void add_SystemDisconnected(_IWorkOrdersWorkerEvents_SystemDisconnectedEventHandler mkvertMember) {
+        public void add_SystemDisconnected(_IWorkOrdersWorkerEvents_SystemDisconnectedEventHandler handler) {
 		    // This method follows the same steps and rules as add_SystemConnected, storing the
 		    // handler in m_SystemDisconnectedDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -194,7 +194,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_SystemDisconnectedDelegate = mkvertMember;
+		        tempSinkHelper.m_SystemDisconnectedDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -211,10 +211,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_SystemDisconnectedEventHandler.
         ///</param>
-        public void remove_SystemDisconnected(_IWorkOrdersWorkerEvents_SystemDisconnectedEventHandler mkvertMember) {
+        public void remove_SystemDisconnected(_IWorkOrdersWorkerEvents_SystemDisconnectedEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_SystemDisconnectedDelegate. The sink count covers all events, so the connection
 		    // point is released only when this was the last sink of any kind.
@@ -233,7 +233,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_SystemDisconnectedDelegate != null) 
-		                                && mSinkHelper.m_SystemDisconnectedDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_SystemDisconnectedDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -260,10 +260,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the WorkerError event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_WorkerErrorEventHandler.
         ///</param>
-        public void add_WorkerError(_IWorkOrdersWorkerEvents_WorkerErrorEventHandler mkvertMember) {
+        public void add_WorkerError(_IWorkOrdersWorkerEvents_WorkerErrorEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_WorkerErrorDelegate. Each call advises its own sink, even for a delegate already
 		    // registered.
@@ -279,7 +279,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_WorkerErrorDelegate = mkvertMember;
+		        tempSinkHelper.m_WorkerErrorDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -296,10 +296,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_WorkerErrorEventHandler.
         ///</param>
-        public void remove_WorkerError(_IWorkOrdersWorkerEvents_WorkerErrorEventHandler mkvertMember) {
+        public void remove_WorkerError(_IWorkOrdersWorkerEvents_WorkerErrorEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_WorkerErrorDelegate. Only the first equal registration is removed per call.
 		    int mSinkCount;
@@ -317,7 +317,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_WorkerErrorDelegate != null) 
-		                                && mSinkHelper.m_WorkerErrorDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_WorkerErrorDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -344,10 +344,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the ImageCreated event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_ImageCreatedEventHandler.
         ///</param>
-        public void add_ImageCreated(_IWorkOrdersWorkerEvents_ImageCreatedEventHandler mkvertMember) {
+        public void add_ImageCreated(_IWorkOrdersWorkerEvents_ImageCreatedEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_ImageCreatedDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -362,7 +362,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_ImageCreatedDelegate = mkvertMember;
+		        tempSinkHelper.m_ImageCreatedDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -379,10 +379,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_ImageCreatedEventHandler.
         ///</param>
-        public void remove_ImageCreated(_IWorkOrdersWorkerEvents_ImageCreatedEventHandler mkvertMember) {
+        public void remove_ImageCreated(_IWorkOrdersWorkerEvents_ImageCreatedEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_ImageCreatedDelegate. A null list or an unknown handler makes the call do nothing.
 		    int mSinkCount;
@@ -400,7 +400,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_ImageCreatedDelegate != null) 
-		                                && mSinkHelper.m_ImageCreatedDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_ImageCreatedDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -427,10 +427,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the ImageCreationFailed event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_ImageCreationFailedEventHandler.
         ///</param>
-        public void add_ImageCreationFailed(_IWorkOrdersWorkerEvents_ImageCreationFailedEventHandler mkvertMember) {
+        public void add_ImageCreationFailed(_IWorkOrdersWorkerEvents_ImageCreationFailedEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_ImageCreationFailedDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -445,7 +445,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_ImageCreationFailedDelegate = mkvertMember;
+		        tempSinkHelper.m_ImageCreationFailedDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -462,10 +462,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_ImageCreationFailedEventHandler.
         ///</param>
-        public void remove_ImageCreationFailed(_IWorkOrdersWorkerEvents_ImageCreationFailedEventHandler mkvertMember) {
+        public void remove_ImageCreationFailed(_IWorkOrdersWorkerEvents_ImageCreationFailedEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_ImageCreationFailedDelegate.
 		    int mSinkCount;
@@ -483,7 +483,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_ImageCreationFailedDelegate != null) 
-		                                && mSinkHelper.m_ImageCreationFailedDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_ImageCreationFailedDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -510,10 +510,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the TemplateTransferred event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_TemplateTransferredEventHandler.
         ///</param>
-        public void add_TemplateTransferred(_IWorkOrdersWorkerEvents_TemplateTransferredEventHandler mkvertMember) {
+        public void add_TemplateTransferred(_IWorkOrdersWorkerEvents_TemplateTransferredEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_TemplateTransferredDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -528,7 +528,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_TemplateTransferredDelegate = mkvertMember;
+		        tempSinkHelper.m_TemplateTransferredDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -545,10 +545,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_TemplateTransferredEventHandler.
         ///</param>
-        public void remove_TemplateTransferred(_IWorkOrdersWorkerEvents_TemplateTransferredEventHandler mkvertMember) {
+        public void remove_TemplateTransferred(_IWorkOrdersWorkerEvents_TemplateTransferredEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_TemplateTransferredDelegate.
 		    int mSinkCount;
@@ -566,7 +566,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_TemplateTransferredDelegate != null) 
-		                                && mSinkHelper.m_TemplateTransferredDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_TemplateTransferredDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -593,10 +593,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the TemplateTransferFailed event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_TemplateTransferFailedEventHandler.
         ///</param>
-        public void add_TemplateTransferFailed(_IWorkOrdersWorkerEvents_TemplateTransferFailedEventHandler mkvertMember) {
+        public void add_TemplateTransferFailed(_IWorkOrdersWorkerEvents_TemplateTransferFailedEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_TemplateTransferFailedDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -611,7 +611,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_TemplateTransferFailedDelegate = mkvertMember;
+		        tempSinkHelper.m_TemplateTransferFailedDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -628,10 +628,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_TemplateTransferFailedEventHandler.
         ///</param>
-        public void remove_TemplateTransferFailed(_IWorkOrdersWorkerEvents_TemplateTransferFailedEventHandler mkvertMember) {
+        public void remove_TemplateTransferFailed(_IWorkOrdersWorkerEvents_TemplateTransferFailedEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_TemplateTransferFailedDelegate.
 		    int mSinkCount;
@@ -649,7 +649,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_TemplateTransferFailedDelegate != null) 
-		                                && mSinkHelper.m_TemplateTransferFailedDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_TemplateTransferFailedDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -676,10 +676,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the UpdateProgressMessage event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpdateProgressMessageEventHandler.
         ///</param>
-        public void add_UpdateProgressMessage(_IWorkOrdersWorkerEvents_UpdateProgressMessageEventHandler mkvertMember) {
+        public void add_UpdateProgressMessage(_IWorkOrdersWorkerEvents_UpdateProgressMessageEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_UpdateProgressMessageDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -694,7 +694,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_UpdateProgressMessageDelegate = mkvertMember;
+		        tempSinkHelper.m_UpdateProgressMessageDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -711,10 +711,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpdateProgressMessageEventHandler.
         ///</param>
-        public void remove_UpdateProgressMessage(_IWorkOrdersWorkerEvents_UpdateProgressMessageEventHandler mkvertMember) {
+        public void remove_UpdateProgressMessage(_IWorkOrdersWorkerEvents_UpdateProgressMessageEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_UpdateProgressMessageDelegate.
 		    int mSinkCount;
@@ -732,7 +732,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_UpdateProgressMessageDelegate != null) 
-		                                && mSinkHelper.m_UpdateProgressMessageDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_UpdateProgressMessageDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -759,10 +759,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the UpdateProgressPercent event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpdateProgressPercentEventHandler.
         ///</param>
-        public void add_UpdateProgressPercent(_IWorkOrdersWorkerEvents_UpdateProgressPercentEventHandler mkvertMember) {
+        public void add_UpdateProgressPercent(_IWorkOrdersWorkerEvents_UpdateProgressPercentEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_UpdateProgressPercentDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -777,7 +777,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_UpdateProgressPercentDelegate = mkvertMember;
+		        tempSinkHelper.m_UpdateProgressPercentDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -794,10 +794,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpdateProgressPercentEventHandler.
         ///</param>
-        public void remove_UpdateProgressPercent(_IWorkOrdersWorkerEvents_UpdateProgressPercentEventHandler mkvertMember) {
+        public void remove_UpdateProgressPercent(_IWorkOrdersWorkerEvents_UpdateProgressPercentEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_UpdateProgressPercentDelegate.
 		    int mSinkCount;
@@ -815,7 +815,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_UpdateProgressPercentDelegate != null) 
-		                                && mSinkHelper.m_UpdateProgressPercentDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_UpdateProgressPercentDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -842,10 +842,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the ConnectionInitializationFailed event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_ConnectionInitializationFailedEventHandler.
         ///</param>
-        public void add_ConnectionInitializationFailed(_IWorkOrdersWorkerEvents_ConnectionInitializationFailedEventHandler mkvertMember) {
+        public void add_ConnectionInitializationFailed(_IWorkOrdersWorkerEvents_ConnectionInitializationFailedEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_ConnectionInitializationFailedDelegate. Registering this handler still needs the
 		    // connection point lookup in Init to succeed first.
@@ -861,7 +861,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_ConnectionInitializationFailedDelegate = mkvertMember;
+		        tempSinkHelper.m_ConnectionInitializationFailedDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -878,10 +878,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_ConnectionInitializationFailedEventHandler.
         ///</param>
-        public void remove_ConnectionInitializationFailed(_IWorkOrdersWorkerEvents_ConnectionInitializationFailedEventHandler mkvertMember) {
+        public void remove_ConnectionInitializationFailed(_IWorkOrdersWorkerEvents_ConnectionInitializationFailedEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_ConnectionInitializationFailedDelegate.
 		    int mSinkCount;
@@ -899,7 +899,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_ConnectionInitializationFailedDelegate != null) 
-		                                && mSinkHelper.m_ConnectionInitializationFailedDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_ConnectionInitializationFailedDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -926,10 +926,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the SystemConnectedInvalidState event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_SystemConnectedInvalidStateEventHandler.
         ///</param>
-        public void add_SystemConnectedInvalidState(_IWorkOrdersWorkerEvents_SystemConnectedInvalidStateEventHandler mkvertMember) {
+        public void add_SystemConnectedInvalidState(_IWorkOrdersWorkerEvents_SystemConnectedInvalidStateEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_SystemConnectedInvalidStateDelegate. It is kept apart from SystemConnected
 		    // registrations by which helper field is set.
@@ -945,7 +945,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_SystemConnectedInvalidStateDelegate = mkvertMember;
+		        tempSinkHelper.m_SystemConnectedInvalidStateDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -962,10 +962,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_SystemConnectedInvalidStateEventHandler.
         ///</param>
-        public void remove_SystemConnectedInvalidState(_IWorkOrdersWorkerEvents_SystemConnectedInvalidStateEventHandler mkvertMember) {
+        public void remove_SystemConnectedInvalidState(_IWorkOrdersWorkerEvents_SystemConnectedInvalidStateEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_SystemConnectedInvalidStateDelegate. A SystemConnected registration of the same
 		    // delegate is not touched.
@@ -984,7 +984,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_SystemConnectedInvalidStateDelegate != null) 
-		                                && mSinkHelper.m_SystemConnectedInvalidStateDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_SystemConnectedInvalidStateDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -1011,10 +1011,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the UpgradeProgressUpdate event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpgradeProgressUpdateEventHandler.
         ///</param>
-        public void add_UpgradeProgressUpdate(_IWorkOrdersWorkerEvents_UpgradeProgressUpdateEventHandler mkvertMember) {
+        public void add_UpgradeProgressUpdate(_IWorkOrdersWorkerEvents_UpgradeProgressUpdateEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_UpgradeProgressUpdateDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -1029,7 +1029,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_UpgradeProgressUpdateDelegate = mkvertMember;
+		        tempSinkHelper.m_UpgradeProgressUpdateDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -1046,10 +1046,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpgradeProgressUpdateEventHandler.
         ///</param>
-        public void remove_UpgradeProgressUpdate(_IWorkOrdersWorkerEvents_UpgradeProgressUpdateEventHandler mkvertMember) {
+        public void remove_UpgradeProgressUpdate(_IWorkOrdersWorkerEvents_UpgradeProgressUpdateEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_UpgradeProgressUpdateDelegate.
 		    int mSinkCount;
@@ -1067,7 +1067,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_UpgradeProgressUpdateDelegate != null) 
-		                                && mSinkHelper.m_UpgradeProgressUpdateDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_UpgradeProgressUpdateDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -1094,10 +1094,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the UpgradeTaskUpdate event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpgradeTaskUpdateEventHandler.
         ///</param>
-        public void add_UpgradeTaskUpdate(_IWorkOrdersWorkerEvents_UpgradeTaskUpdateEventHandler mkvertMember) {
+        public void add_UpgradeTaskUpdate(_IWorkOrdersWorkerEvents_UpgradeTaskUpdateEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_UpgradeTaskUpdateDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -1112,7 +1112,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_UpgradeTaskUpdateDelegate = mkvertMember;
+		        tempSinkHelper.m_UpgradeTaskUpdateDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -1129,10 +1129,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpgradeTaskUpdateEventHandler.
         ///</param>
-        public void remove_UpgradeTaskUpdate(_IWorkOrdersWorkerEvents_UpgradeTaskUpdateEventHandler mkvertMember) {
+        public void remove_UpgradeTaskUpdate(_IWorkOrdersWorkerEvents_UpgradeTaskUpdateEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_UpgradeTaskUpdateDelegate.
 		    int mSinkCount;
@@ -1150,7 +1150,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_UpgradeTaskUpdateDelegate != null) 
-		                                && mSinkHelper.m_UpgradeTaskUpdateDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_UpgradeTaskUpdateDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -1177,10 +1177,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the LegacyUpdateFailed event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_LegacyUpdateFailedEventHandler.
         ///</param>
-        public void add_LegacyUpdateFailed(_IWorkOrdersWorkerEvents_LegacyUpdateFailedEventHandler mkvertMember) {
+        public void add_LegacyUpdateFailed(_IWorkOrdersWorkerEvents_LegacyUpdateFailedEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_LegacyUpdateFailedDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -1195,7 +1195,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_LegacyUpdateFailedDelegate = mkvertMember;
+		        tempSinkHelper.m_LegacyUpdateFailedDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -1212,10 +1212,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_LegacyUpdateFailedEventHandler.
         ///</param>
-        public void remove_LegacyUpdateFailed(_IWorkOrdersWorkerEvents_LegacyUpdateFailedEventHandler mkvertMember) {
+        public void remove_LegacyUpdateFailed(_IWorkOrdersWorkerEvents_LegacyUpdateFailedEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_LegacyUpdateFailedDelegate.
 		    int mSinkCount;
@@ -1233,7 +1233,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_LegacyUpdateFailedDelegate != null) 
-		                                && mSinkHelper.m_LegacyUpdateFailedDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_LegacyUpdateFailedDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -1260,10 +1260,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the UpgradeCompleted event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpgradeCompletedEventHandler.
         ///</param>
-        public void add_UpgradeCompleted(_IWorkOrdersWorkerEvents_UpgradeCompletedEventHandler mkvertMember) {
+        public void add_UpgradeCompleted(_IWorkOrdersWorkerEvents_UpgradeCompletedEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_UpgradeCompletedDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -1278,7 +1278,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_UpgradeCompletedDelegate = mkvertMember;
+		        tempSinkHelper.m_UpgradeCompletedDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -1295,10 +1295,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpgradeCompletedEventHandler.
         ///</param>
-        public void remove_UpgradeCompleted(_IWorkOrdersWorkerEvents_UpgradeCompletedEventHandler mkvertMember) {
+        public void remove_UpgradeCompleted(_IWorkOrdersWorkerEvents_UpgradeCompletedEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_UpgradeCompletedDelegate.
 		    int mSinkCount;
@@ -1316,7 +1316,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_UpgradeCompletedDelegate != null) 
-		                                && mSinkHelper.m_UpgradeCompletedDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_UpgradeCompletedDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -1343,10 +1343,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the UpgradeFailed event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpgradeFailedEventHandler.
         ///</param>
-        public void add_UpgradeFailed(_IWorkOrdersWorkerEvents_UpgradeFailedEventHandler mkvertMember) {
+        public void add_UpgradeFailed(_IWorkOrdersWorkerEvents_UpgradeFailedEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_UpgradeFailedDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -1361,7 +1361,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_UpgradeFailedDelegate = mkvertMember;
+		        tempSinkHelper.m_UpgradeFailedDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -1378,10 +1378,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpgradeFailedEventHandler.
         ///</param>
-        public void remove_UpgradeFailed(_IWorkOrdersWorkerEvents_UpgradeFailedEventHandler mkvertMember) {
+        public void remove_UpgradeFailed(_IWorkOrdersWorkerEvents_UpgradeFailedEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_UpgradeFailedDelegate.
 		    int mSinkCount;
@@ -1399,7 +1399,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_UpgradeFailedDelegate != null) 
-		                                && mSinkHelper.m_UpgradeFailedDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_UpgradeFailedDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -1426,10 +1426,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the UpdateProgressExportAll event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpdateProgressExportAllEventHandler.
         ///</param>
-        public void add_UpdateProgressExportAll(_IWorkOrdersWorkerEvents_UpdateProgressExportAllEventHandler mkvertMember) {
+        public void add_UpdateProgressExportAll(_IWorkOrdersWorkerEvents_UpdateProgressExportAllEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_UpdateProgressExportAllDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -1444,7 +1444,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_UpdateProgressExportAllDelegate = mkvertMember;
+		        tempSinkHelper.m_UpdateProgressExportAllDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -1461,10 +1461,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UpdateProgressExportAllEventHandler.
         ///</param>
-        public void remove_UpdateProgressExportAll(_IWorkOrdersWorkerEvents_UpdateProgressExportAllEventHandler mkvertMember) {
+        public void remove_UpdateProgressExportAll(_IWorkOrdersWorkerEvents_UpdateProgressExportAllEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_UpdateProgressExportAllDelegate.
 		    int mSinkCount;
@@ -1482,7 +1482,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_UpdateProgressExportAllDelegate != null) 
-		                                && mSinkHelper.m_UpdateProgressExportAllDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_UpdateProgressExportAllDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -1509,10 +1509,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the UnExportedImageList event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UnExportedImageListEventHandler.
         ///</param>
-        public void add_UnExportedImageList(_IWorkOrdersWorkerEvents_UnExportedImageListEventHandler mkvertMember) {
+        public void add_UnExportedImageList(_IWorkOrdersWorkerEvents_UnExportedImageListEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_UnExportedImageListDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -1527,7 +1527,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_UnExportedImageListDelegate = mkvertMember;
+		        tempSinkHelper.m_UnExportedImageListDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -1544,10 +1544,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_UnExportedImageListEventHandler.
         ///</param>
-        public void remove_UnExportedImageList(_IWorkOrdersWorkerEvents_UnExportedImageListEventHandler mkvertMember) {
+        public void remove_UnExportedImageList(_IWorkOrdersWorkerEvents_UnExportedImageListEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_UnExportedImageListDelegate.
 		    int mSinkCount;
@@ -1565,7 +1565,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_UnExportedImageListDelegate != null) 
-		                                && mSinkHelper.m_UnExportedImageListDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_UnExportedImageListDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -1592,10 +1592,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the DisplayImageConflictDialog event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_DisplayImageConflictDialogEventHandler.
         ///</param>
-        public void add_DisplayImageConflictDialog(_IWorkOrdersWorkerEvents_DisplayImageConflictDialogEventHandler mkvertMember) {
+        public void add_DisplayImageConflictDialog(_IWorkOrdersWorkerEvents_DisplayImageConflictDialogEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_DisplayImageConflictDialogDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -1610,7 +1610,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_DisplayImageConflictDialogDelegate = mkvertMember;
+		        tempSinkHelper.m_DisplayImageConflictDialogDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -1627,10 +1627,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_DisplayImageConflictDialogEventHandler.
         ///</param>
-        public void remove_DisplayImageConflictDialog(_IWorkOrdersWorkerEvents_DisplayImageConflictDialogEventHandler mkvertMember) {
+        public void remove_DisplayImageConflictDialog(_IWorkOrdersWorkerEvents_DisplayImageConflictDialogEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_DisplayImageConflictDialogDelegate.
 		    int mSinkCount;
@@ -1648,7 +1648,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_DisplayImageConflictDialogDelegate != null) 
-		                                && mSinkHelper.m_DisplayImageConflictDialogDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_DisplayImageConflictDialogDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -1675,10 +1675,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the ActivateImage event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_ActivateImageEventHandler.
         ///</param>
-        public void add_ActivateImage(_IWorkOrdersWorkerEvents_ActivateImageEventHandler mkvertMember) {
+        public void add_ActivateImage(_IWorkOrdersWorkerEvents_ActivateImageEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_ActivateImageDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -1693,7 +1693,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_ActivateImageDelegate = mkvertMember;
+		        tempSinkHelper.m_ActivateImageDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -1710,10 +1710,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_ActivateImageEventHandler.
         ///</param>
-        public void remove_ActivateImage(_IWorkOrdersWorkerEvents_ActivateImageEventHandler mkvertMember) {
+        public void remove_ActivateImage(_IWorkOrdersWorkerEvents_ActivateImageEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_ActivateImageDelegate.
 		    int mSinkCount;
@@ -1731,7 +1731,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_ActivateImageDelegate != null) 
-		                                && mSinkHelper.m_ActivateImageDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_ActivateImageDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -1758,10 +1758,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the SystemConnectionInterrupted event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_SystemConnectionInterruptedEventHandler.
         ///</param>
-        public void add_SystemConnectionInterrupted(_IWorkOrdersWorkerEvents_SystemConnectionInterruptedEventHandler mkvertMember) {
+        public void add_SystemConnectionInterrupted(_IWorkOrdersWorkerEvents_SystemConnectionInterruptedEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_SystemConnectionInterruptedDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -1776,7 +1776,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_SystemConnectionInterruptedDelegate = mkvertMember;
+		        tempSinkHelper.m_SystemConnectionInterruptedDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -1793,10 +1793,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_SystemConnectionInterruptedEventHandler.
         ///</param>
-        public void remove_SystemConnectionInterrupted(_IWorkOrdersWorkerEvents_SystemConnectionInterruptedEventHandler mkvertMember) {
+        public void remove_SystemConnectionInterrupted(_IWorkOrdersWorkerEvents_SystemConnectionInterruptedEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_SystemConnectionInterruptedDelegate.
 		    int mSinkCount;
@@ -1814,7 +1814,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_SystemConnectionInterruptedDelegate != null) 
-		                                && mSinkHelper.m_SystemConnectionInterruptedDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_SystemConnectionInterruptedDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -1841,10 +1841,10 @@ namespace WorkOrdersLib {
         ///If more than one client has registered a handler, the handlers will be placed
         ///in an event handler queue for the SystemConnectionRestored event.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_SystemConnectionRestoredEventHandler.
         ///</param>
-        public void add_SystemConnectionRestored(_IWorkOrdersWorkerEvents_SystemConnectionRestoredEventHandler mkvertMember) {
+        public void add_SystemConnectionRestored(_IWorkOrdersWorkerEvents_SystemConnectionRestoredEventHandler handler) {
 		    // This method follows the same steps as add_SystemConnected, storing the handler in
 		    // m_SystemConnectionRestoredDelegate.
 		    _IWorkOrdersWorkerEvents_SinkHelper tempSinkHelper;
@@ -1859,7 +1859,7 @@ namespace WorkOrdersLib {
 		        tempCookie = 0;
 		        m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 		        tempSinkHelper.m_dwCookie = tempCookie;
-		        tempSinkHelper.m_SystemConnectionRestoredDelegate = mkvertMember;
+		        tempSinkHelper.m_SystemConnectionRestoredDelegate = handler;
 		        m_aEventSinkHelpers.Add(tempSinkHelper);
 		    }
 		    finally {
@@ -1876,10 +1876,10 @@ namespace WorkOrdersLib {
         ///handler queue. When all event handlers are removed from the queue, the connection
         ///point is unadvised by the client.
         ///</summary>
-        /// <param name="mkvertMember">
+        /// <param name="handler">
         ///An event handler object of the type WorkOrdersLib._IWorkOrdersWorkerEvents_SystemConnectionRestoredEventHandler.
         ///</param>
-        public void remove_SystemConnectionRestored(_IWorkOrdersWorkerEvents_SystemConnectionRestoredEventHandler mkvertMember) {
+        public void remove_SystemConnectionRestored(_IWorkOrdersWorkerEvents_SystemConnectionRestoredEventHandler handler) {
 		    // This method follows the same rules as remove_SystemConnected, matching on
 		    // m_SystemConnectionRestoredDelegate. Removing the last sink of any kind here releases
 		    // the connection point, as in every other remove method.
@@ -1898,7 +1898,7 @@ namespace WorkOrdersLib {
 		                mCurrentIndex = (mCurrentIndex + 1)) {
 		                    mSinkHelper = ((_IWorkOrdersWorkerEvents_SinkHelper)(m_aEventSinkHelpers[mCurrentIndex]));
 		                    if (((mSinkHelper.m_SystemConnectionRestoredDelegate != null) 
-		                                && mSinkHelper.m_SystemConnectionRestoredDelegate.Equals(mkvertMember))) {
+		                                && mSinkHelper.m_SystemConnectionRestoredDelegate.Equals(handler))) {
 		                        m_aEventSinkHelpers.RemoveAt(mCurrentIndex);
 		                        m_ConnectionPoint.Unadvise(mSinkHelper.m_dwCookie);
 		                        if ((mSinkCount > 1)) {
@@ -1923,12 +1923,12 @@ namespace WorkOrdersLib {
         /// <summary>
         ///The class constructor.
         ///</summary>
-        public _IWorkOrdersWorkerEvents_EventProvider(object obj) {
+        public _IWorkOrdersWorkerEvents_EventProvider(object container) {
             // The cast runs at construction, so an object without IConnectionPointContainer fails
             // here with InvalidCastException rather than at the first add. A null argument passes
             // the cast, but the first add then throws in Init because Target is null. The false
             // flag means the reference does not track the object through finalization.
-            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj)), false);
+            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
         }
         
         /// <summary>
