@@ -119,7 +119,7 @@ namespace WorkOrdersLib
             return;
         }
 
-        public void add_ConvertImageToTemplateRequested(WorkOrdersLib._IWorkOrdersViewEvents_ConvertImageToTemplateRequestedEventHandler a)
+        public void add_ConvertImageToTemplateRequested(WorkOrdersLib._IWorkOrdersViewEvents_ConvertImageToTemplateRequestedEventHandler handler)
         {
             WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper t_SinkHelper;
             System.Int32 t_dwCookie;
@@ -140,7 +140,7 @@ namespace WorkOrdersLib
                 // is never added to the list, and the finally block still releases the lock.
                 m_ConnectionPoint.Advise(t_SinkHelper, out t_dwCookie);
                 t_SinkHelper.m_dwCookie = t_dwCookie;
-                t_SinkHelper.m_ConvertImageToTemplateRequestedDelegate = a;
+                t_SinkHelper.m_ConvertImageToTemplateRequestedDelegate = handler;
                 // Each add advises a new sink, even for a handler that is already subscribed.
                 // Adding the same handler twice makes it run twice per event and needs two removes
                 // to detach fully.
@@ -157,9 +157,9 @@ namespace WorkOrdersLib
             return;
         }
 
-        public void remove_ConvertImageToTemplateRequested(WorkOrdersLib._IWorkOrdersViewEvents_ConvertImageToTemplateRequestedEventHandler a)
+        public void remove_ConvertImageToTemplateRequested(WorkOrdersLib._IWorkOrdersViewEvents_ConvertImageToTemplateRequestedEventHandler handler)
         {
-            System.Int32 t_Counter1, t_Counter2;
+            System.Int32 t_Index, t_Count;
             WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper t_SinkHelper;
             System.Boolean __lockTaken = false;
             try
@@ -170,31 +170,31 @@ namespace WorkOrdersLib
                 // nothing.
                 if (m_aEventSinkHelpers != null)
                 {
-                    t_Counter2 = m_aEventSinkHelpers.Count;
-                    t_Counter1 = 0;
-                    if (0 < t_Counter2)
+                    t_Count = m_aEventSinkHelpers.Count;
+                    t_Index = 0;
+                    if (0 < t_Count)
                     {
                         do
                         {
                             // Only sinks whose delegate for this event is set can match. Sinks
                             // created for the other events of the same provider are skipped.
-                            t_SinkHelper = ((WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper)(m_aEventSinkHelpers[t_Counter1]));
+                            t_SinkHelper = ((WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper)(m_aEventSinkHelpers[t_Index]));
                             // Delegate.Equals compares target and method, so a new delegate built
                             // from the same method on the same object matches the earlier
                             // subscription. Only the first match is removed.
-                            if ((t_SinkHelper.m_ConvertImageToTemplateRequestedDelegate != null) && ((t_SinkHelper.m_ConvertImageToTemplateRequestedDelegate.Equals(a))))
+                            if ((t_SinkHelper.m_ConvertImageToTemplateRequestedDelegate != null) && ((t_SinkHelper.m_ConvertImageToTemplateRequestedDelegate.Equals(handler))))
                             {
                                 // The sink leaves the list before Unadvise, so if Unadvise throws,
                                 // the list no longer holds it. The loop breaks right after, so the
                                 // indexes shifted by RemoveAt are never read.
-                                m_aEventSinkHelpers.RemoveAt(t_Counter1);
+                                m_aEventSinkHelpers.RemoveAt(t_Index);
                                 m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
-                                // t_Counter2 is the count taken before RemoveAt, so a value of 1
+                                // t_Count is the count taken before RemoveAt, so a value of 1
                                 // here means the list is now empty. For example, with two sinks
                                 // the first removal sees 2 and keeps the connection. The second
                                 // sees 1, releases the connection point and drops the list, so the
                                 // next add calls Init again.
-                                if (t_Counter2 <= 1)
+                                if (t_Count <= 1)
                                 {
                                     // ReleaseComObject drops the wrapper's reference to the
                                     // connection point now instead of waiting for garbage
@@ -205,8 +205,8 @@ namespace WorkOrdersLib
                                 }
                                 break;
                             }
-                            t_Counter1++;
-                        } while (t_Counter2 > t_Counter1);
+                            t_Index++;
+                        } while (t_Count > t_Index);
                     }
                     ;
                 }
@@ -223,7 +223,7 @@ namespace WorkOrdersLib
             return;
         }
 
-        public void add_ConnectToImageRequested(WorkOrdersLib._IWorkOrdersViewEvents_ConnectToImageRequestedEventHandler a)
+        public void add_ConnectToImageRequested(WorkOrdersLib._IWorkOrdersViewEvents_ConnectToImageRequestedEventHandler handler)
         {
             WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper t_SinkHelper;
             System.Int32 t_dwCookie;
@@ -239,7 +239,7 @@ namespace WorkOrdersLib
                 t_dwCookie = 0;
                 m_ConnectionPoint.Advise(t_SinkHelper, out t_dwCookie);
                 t_SinkHelper.m_dwCookie = t_dwCookie;
-                t_SinkHelper.m_ConnectToImageRequestedDelegate = a;
+                t_SinkHelper.m_ConnectToImageRequestedDelegate = handler;
                 m_aEventSinkHelpers.Add(t_SinkHelper);
             }
             finally
@@ -253,9 +253,9 @@ namespace WorkOrdersLib
             return;
         }
 
-        public void remove_ConnectToImageRequested(WorkOrdersLib._IWorkOrdersViewEvents_ConnectToImageRequestedEventHandler a)
+        public void remove_ConnectToImageRequested(WorkOrdersLib._IWorkOrdersViewEvents_ConnectToImageRequestedEventHandler handler)
         {
-            System.Int32 t_Counter1, t_Counter2;
+            System.Int32 t_Index, t_Count;
             WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper t_SinkHelper;
             System.Boolean __lockTaken = false;
             try
@@ -263,18 +263,18 @@ namespace WorkOrdersLib
                 System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
-                    t_Counter2 = m_aEventSinkHelpers.Count;
-                    t_Counter1 = 0;
-                    if (0 < t_Counter2)
+                    t_Count = m_aEventSinkHelpers.Count;
+                    t_Index = 0;
+                    if (0 < t_Count)
                     {
                         do
                         {
-                            t_SinkHelper = ((WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper)(m_aEventSinkHelpers[t_Counter1]));
-                            if ((t_SinkHelper.m_ConnectToImageRequestedDelegate != null) && ((t_SinkHelper.m_ConnectToImageRequestedDelegate.Equals(a))))
+                            t_SinkHelper = ((WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper)(m_aEventSinkHelpers[t_Index]));
+                            if ((t_SinkHelper.m_ConnectToImageRequestedDelegate != null) && ((t_SinkHelper.m_ConnectToImageRequestedDelegate.Equals(handler))))
                             {
-                                m_aEventSinkHelpers.RemoveAt(t_Counter1);
+                                m_aEventSinkHelpers.RemoveAt(t_Index);
                                 m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
-                                if (t_Counter2 <= 1)
+                                if (t_Count <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -282,8 +282,8 @@ namespace WorkOrdersLib
                                 }
                                 break;
                             }
-                            t_Counter1++;
-                        } while (t_Counter2 > t_Counter1);
+                            t_Index++;
+                        } while (t_Count > t_Index);
                     }
                     ;
                 }
@@ -300,7 +300,7 @@ namespace WorkOrdersLib
             return;
         }
 
-        public void add_MakeWorkOrderActiveRequested(WorkOrdersLib._IWorkOrdersViewEvents_MakeWorkOrderActiveRequestedEventHandler a)
+        public void add_MakeWorkOrderActiveRequested(WorkOrdersLib._IWorkOrdersViewEvents_MakeWorkOrderActiveRequestedEventHandler handler)
         {
             WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper t_SinkHelper;
             System.Int32 t_dwCookie;
@@ -316,7 +316,7 @@ namespace WorkOrdersLib
                 t_dwCookie = 0;
                 m_ConnectionPoint.Advise(t_SinkHelper, out t_dwCookie);
                 t_SinkHelper.m_dwCookie = t_dwCookie;
-                t_SinkHelper.m_MakeWorkOrderActiveRequestedDelegate = a;
+                t_SinkHelper.m_MakeWorkOrderActiveRequestedDelegate = handler;
                 m_aEventSinkHelpers.Add(t_SinkHelper);
             }
             finally
@@ -330,9 +330,9 @@ namespace WorkOrdersLib
             return;
         }
 
-        public void remove_MakeWorkOrderActiveRequested(WorkOrdersLib._IWorkOrdersViewEvents_MakeWorkOrderActiveRequestedEventHandler a)
+        public void remove_MakeWorkOrderActiveRequested(WorkOrdersLib._IWorkOrdersViewEvents_MakeWorkOrderActiveRequestedEventHandler handler)
         {
-            System.Int32 t_Counter1, t_Counter2;
+            System.Int32 t_Index, t_Count;
             WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper t_SinkHelper;
             System.Boolean __lockTaken = false;
             try
@@ -340,18 +340,18 @@ namespace WorkOrdersLib
                 System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
-                    t_Counter2 = m_aEventSinkHelpers.Count;
-                    t_Counter1 = 0;
-                    if (0 < t_Counter2)
+                    t_Count = m_aEventSinkHelpers.Count;
+                    t_Index = 0;
+                    if (0 < t_Count)
                     {
                         do
                         {
-                            t_SinkHelper = ((WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper)(m_aEventSinkHelpers[t_Counter1]));
-                            if ((t_SinkHelper.m_MakeWorkOrderActiveRequestedDelegate != null) && ((t_SinkHelper.m_MakeWorkOrderActiveRequestedDelegate.Equals(a))))
+                            t_SinkHelper = ((WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper)(m_aEventSinkHelpers[t_Index]));
+                            if ((t_SinkHelper.m_MakeWorkOrderActiveRequestedDelegate != null) && ((t_SinkHelper.m_MakeWorkOrderActiveRequestedDelegate.Equals(handler))))
                             {
-                                m_aEventSinkHelpers.RemoveAt(t_Counter1);
+                                m_aEventSinkHelpers.RemoveAt(t_Index);
                                 m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
-                                if (t_Counter2 <= 1)
+                                if (t_Count <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -359,8 +359,8 @@ namespace WorkOrdersLib
                                 }
                                 break;
                             }
-                            t_Counter1++;
-                        } while (t_Counter2 > t_Counter1);
+                            t_Index++;
+                        } while (t_Count > t_Index);
                     }
                     ;
                 }
@@ -377,7 +377,7 @@ namespace WorkOrdersLib
             return;
         }
 
-        public void add_SortOrderChanged(WorkOrdersLib._IWorkOrdersViewEvents_SortOrderChangedEventHandler a)
+        public void add_SortOrderChanged(WorkOrdersLib._IWorkOrdersViewEvents_SortOrderChangedEventHandler handler)
         {
             WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper t_SinkHelper;
             System.Int32 t_dwCookie;
@@ -393,7 +393,7 @@ namespace WorkOrdersLib
                 t_dwCookie = 0;
                 m_ConnectionPoint.Advise(t_SinkHelper, out t_dwCookie);
                 t_SinkHelper.m_dwCookie = t_dwCookie;
-                t_SinkHelper.m_SortOrderChangedDelegate = a;
+                t_SinkHelper.m_SortOrderChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(t_SinkHelper);
             }
             finally
@@ -407,9 +407,9 @@ namespace WorkOrdersLib
             return;
         }
 
-        public void remove_SortOrderChanged(WorkOrdersLib._IWorkOrdersViewEvents_SortOrderChangedEventHandler a)
+        public void remove_SortOrderChanged(WorkOrdersLib._IWorkOrdersViewEvents_SortOrderChangedEventHandler handler)
         {
-            System.Int32 t_Counter1, t_Counter2;
+            System.Int32 t_Index, t_Count;
             WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper t_SinkHelper;
             System.Boolean __lockTaken = false;
             try
@@ -417,18 +417,18 @@ namespace WorkOrdersLib
                 System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
-                    t_Counter2 = m_aEventSinkHelpers.Count;
-                    t_Counter1 = 0;
-                    if (0 < t_Counter2)
+                    t_Count = m_aEventSinkHelpers.Count;
+                    t_Index = 0;
+                    if (0 < t_Count)
                     {
                         do
                         {
-                            t_SinkHelper = ((WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper)(m_aEventSinkHelpers[t_Counter1]));
-                            if ((t_SinkHelper.m_SortOrderChangedDelegate != null) && ((t_SinkHelper.m_SortOrderChangedDelegate.Equals(a))))
+                            t_SinkHelper = ((WorkOrdersLib._IWorkOrdersViewEvents_SinkHelper)(m_aEventSinkHelpers[t_Index]));
+                            if ((t_SinkHelper.m_SortOrderChangedDelegate != null) && ((t_SinkHelper.m_SortOrderChangedDelegate.Equals(handler))))
                             {
-                                m_aEventSinkHelpers.RemoveAt(t_Counter1);
+                                m_aEventSinkHelpers.RemoveAt(t_Index);
                                 m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
-                                if (t_Counter2 <= 1)
+                                if (t_Count <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -436,8 +436,8 @@ namespace WorkOrdersLib
                                 }
                                 break;
                             }
-                            t_Counter1++;
-                        } while (t_Counter2 > t_Counter1);
+                            t_Index++;
+                        } while (t_Count > t_Index);
                     }
                     ;
                 }
@@ -458,9 +458,9 @@ namespace WorkOrdersLib
         /// The cast throws InvalidCastException if the object does not implement
         /// IConnectionPointContainer. No connection is made here; that waits for the first add.
         /// </summary>
-        public _IWorkOrdersViewEvents_EventProvider(System.Object a)
+        public _IWorkOrdersViewEvents_EventProvider(System.Object container)
         {
-            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a)), false);
+            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
             return;
         }
 
@@ -556,7 +556,7 @@ namespace WorkOrdersLib
             return;
         }
 
-        public void add_TransferTemplateRequested(WorkOrdersLib._ITemplatesViewEvents_TransferTemplateRequestedEventHandler a)
+        public void add_TransferTemplateRequested(WorkOrdersLib._ITemplatesViewEvents_TransferTemplateRequestedEventHandler handler)
         {
             WorkOrdersLib._ITemplatesViewEvents_SinkHelper t_SinkHelper;
             System.Int32 t_dwCookie;
@@ -574,7 +574,7 @@ namespace WorkOrdersLib
                 // is dropped by this sink.
                 m_ConnectionPoint.Advise(t_SinkHelper, out t_dwCookie);
                 t_SinkHelper.m_dwCookie = t_dwCookie;
-                t_SinkHelper.m_TransferTemplateRequestedDelegate = a;
+                t_SinkHelper.m_TransferTemplateRequestedDelegate = handler;
                 m_aEventSinkHelpers.Add(t_SinkHelper);
             }
             finally
@@ -588,9 +588,9 @@ namespace WorkOrdersLib
             return;
         }
 
-        public void remove_TransferTemplateRequested(WorkOrdersLib._ITemplatesViewEvents_TransferTemplateRequestedEventHandler a)
+        public void remove_TransferTemplateRequested(WorkOrdersLib._ITemplatesViewEvents_TransferTemplateRequestedEventHandler handler)
         {
-            System.Int32 t_Counter1, t_Counter2;
+            System.Int32 t_Index, t_Count;
             WorkOrdersLib._ITemplatesViewEvents_SinkHelper t_SinkHelper;
             System.Boolean __lockTaken = false;
             try
@@ -598,23 +598,23 @@ namespace WorkOrdersLib
                 System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
-                    t_Counter2 = m_aEventSinkHelpers.Count;
-                    t_Counter1 = 0;
-                    if (0 < t_Counter2)
+                    t_Count = m_aEventSinkHelpers.Count;
+                    t_Index = 0;
+                    if (0 < t_Count)
                     {
                         do
                         {
-                            t_SinkHelper = ((WorkOrdersLib._ITemplatesViewEvents_SinkHelper)(m_aEventSinkHelpers[t_Counter1]));
+                            t_SinkHelper = ((WorkOrdersLib._ITemplatesViewEvents_SinkHelper)(m_aEventSinkHelpers[t_Index]));
                             // Delegate.Equals decides the match, and only the first matching sink
                             // is removed.
-                            if ((t_SinkHelper.m_TransferTemplateRequestedDelegate != null) && ((t_SinkHelper.m_TransferTemplateRequestedDelegate.Equals(a))))
+                            if ((t_SinkHelper.m_TransferTemplateRequestedDelegate != null) && ((t_SinkHelper.m_TransferTemplateRequestedDelegate.Equals(handler))))
                             {
-                                m_aEventSinkHelpers.RemoveAt(t_Counter1);
+                                m_aEventSinkHelpers.RemoveAt(t_Index);
                                 m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
                                 // The count is taken before RemoveAt, so 1 here means the last
                                 // sink just went. The connection point is then released and the
                                 // list dropped until the next add.
-                                if (t_Counter2 <= 1)
+                                if (t_Count <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -622,8 +622,8 @@ namespace WorkOrdersLib
                                 }
                                 break;
                             }
-                            t_Counter1++;
-                        } while (t_Counter2 > t_Counter1);
+                            t_Index++;
+                        } while (t_Count > t_Index);
                     }
                     ;
                 }
@@ -640,9 +640,9 @@ namespace WorkOrdersLib
             return;
         }
 
-        public _ITemplatesViewEvents_EventProvider(System.Object a)
+        public _ITemplatesViewEvents_EventProvider(System.Object container)
         {
-            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a)), false);
+            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
             return;
         }
 

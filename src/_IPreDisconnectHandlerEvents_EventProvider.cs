@@ -22,7 +22,7 @@ namespace WorkOrdersLib
             return;
         }
 
-        public void add_HandlePreDisconnectRequested(WorkOrdersLib._IPreDisconnectHandlerEvents_HandlePreDisconnectRequestedEventHandler a)
+        public void add_HandlePreDisconnectRequested(WorkOrdersLib._IPreDisconnectHandlerEvents_HandlePreDisconnectRequestedEventHandler handler)
         {
             WorkOrdersLib._IPreDisconnectHandlerEvents_SinkHelper t_SinkHelper;
             System.Int32 t_dwCookie;
@@ -38,7 +38,7 @@ namespace WorkOrdersLib
                 t_dwCookie = 0;
                 m_ConnectionPoint.Advise(t_SinkHelper, out t_dwCookie);
                 t_SinkHelper.m_dwCookie = t_dwCookie;
-                t_SinkHelper.m_HandlePreDisconnectRequestedDelegate = a;
+                t_SinkHelper.m_HandlePreDisconnectRequestedDelegate = handler;
                 m_aEventSinkHelpers.Add(t_SinkHelper);
             }
             finally
@@ -52,9 +52,9 @@ namespace WorkOrdersLib
             return;
         }
 
-        public void remove_HandlePreDisconnectRequested(WorkOrdersLib._IPreDisconnectHandlerEvents_HandlePreDisconnectRequestedEventHandler a)
+        public void remove_HandlePreDisconnectRequested(WorkOrdersLib._IPreDisconnectHandlerEvents_HandlePreDisconnectRequestedEventHandler handler)
         {
-            System.Int32 t_Counter1, t_Counter2;
+            System.Int32 t_Index, t_Count;
             WorkOrdersLib._IPreDisconnectHandlerEvents_SinkHelper t_SinkHelper;
             System.Boolean __lockTaken = false;
             try
@@ -62,18 +62,18 @@ namespace WorkOrdersLib
                 System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
-                    t_Counter2 = m_aEventSinkHelpers.Count;
-                    t_Counter1 = 0;
-                    if (0 < t_Counter2)
+                    t_Count = m_aEventSinkHelpers.Count;
+                    t_Index = 0;
+                    if (0 < t_Count)
                     {
                         do
                         {
-                            t_SinkHelper = ((WorkOrdersLib._IPreDisconnectHandlerEvents_SinkHelper)(m_aEventSinkHelpers[t_Counter1]));
-                            if ((t_SinkHelper.m_HandlePreDisconnectRequestedDelegate != null) && ((t_SinkHelper.m_HandlePreDisconnectRequestedDelegate.Equals(a))))
+                            t_SinkHelper = ((WorkOrdersLib._IPreDisconnectHandlerEvents_SinkHelper)(m_aEventSinkHelpers[t_Index]));
+                            if ((t_SinkHelper.m_HandlePreDisconnectRequestedDelegate != null) && ((t_SinkHelper.m_HandlePreDisconnectRequestedDelegate.Equals(handler))))
                             {
-                                m_aEventSinkHelpers.RemoveAt(t_Counter1);
+                                m_aEventSinkHelpers.RemoveAt(t_Index);
                                 m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
-                                if (t_Counter2 <= 1)
+                                if (t_Count <= 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -81,8 +81,8 @@ namespace WorkOrdersLib
                                 }
                                 break;
                             }
-                            t_Counter1++;
-                        } while (t_Counter2 > t_Counter1);
+                            t_Index++;
+                        } while (t_Count > t_Index);
                     }
                     ;
                 }
@@ -105,9 +105,9 @@ namespace WorkOrdersLib
             remove { remove_HandlePreDisconnectRequested(value); }
         }
 
-        public _IPreDisconnectHandlerEvents_EventProvider(System.Object a)
+        public _IPreDisconnectHandlerEvents_EventProvider(System.Object container)
         {
-            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a)), false);
+            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
             return;
         }
 
