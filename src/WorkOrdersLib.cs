@@ -517,11 +517,11 @@ namespace WorkOrdersLib
 
         public int m_dwCookie;
 
-        public void TransferTemplateRequested(System.String a)
+        public void TransferTemplateRequested(System.String templateID)
         {
             if (m_TransferTemplateRequestedDelegate != null)
             {
-                m_TransferTemplateRequestedDelegate(a);
+                m_TransferTemplateRequestedDelegate(templateID);
                 return;
             }
 
