@@ -229,7 +229,7 @@ namespace WorkOrdersLib
             // FindConnectionPoint reports failure by throwing, because this interop signature has
             // no HRESULT return. If it throws, m_ConnectionPoint stays null and the next add
             // retries Init.
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)picp;
+            this.m_ConnectionPoint = picp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -248,7 +248,7 @@ namespace WorkOrdersLib
                 // The lock on this instance serialises every add and remove with Init and with the
                 // release of the connection point. Monitor.Enter with lockTaken lets the finally
                 // block exit only if the lock was actually acquired.
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     // Init runs only while no handler is subscribed. Once the last handler is
@@ -259,7 +259,7 @@ namespace WorkOrdersLib
                 adviseCookie = 0;
                 // Advise runs before the sink is stored. If it throws, nothing has been added to
                 // the list, so there is no entry without a valid cookie.
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out adviseCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out adviseCookie);
                 sinkHelper.m_dwCookie = adviseCookie;
                 // The delegate is assigned after Advise. The sink's own null check drops any call
                 // that arrives in between.
@@ -267,12 +267,12 @@ namespace WorkOrdersLib
                 // A null handler is still advised and stored. Its sink then ignores every call,
                 // and remove with null matches nothing, so that sink stays advised until the
                 // connection point is released.
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -285,7 +285,7 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     // The count is read before any removal. Because only one entry is removed per
@@ -303,7 +303,7 @@ namespace WorkOrdersLib
                             // Delegate.Equals compares the target and the method. A new delegate
                             // built from the same instance method therefore matches the stored
                             // one.
-                            if (eventSinkHelper.m_AddRequestedDelegate != null && eventSinkHelper.m_AddRequestedDelegate.Equals((object)handler))
+                            if (eventSinkHelper.m_AddRequestedDelegate != null && eventSinkHelper.m_AddRequestedDelegate.Equals(handler))
                             {
                                 // The entry is taken out of the list before Unadvise. If Unadvise
                                 // throws, the sink is already gone from the list but still
@@ -319,12 +319,12 @@ namespace WorkOrdersLib
                                     // This releases the runtime callable wrapper obtained in Init.
                                     // After this, m_ConnectionPoint must not be used until Init
                                     // runs again.
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
                                     // A null list tells the remove methods there is nothing to
                                     // search. It also forces the next add to rebuild both fields
                                     // through Init.
-                                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
                                 else
@@ -345,7 +345,7 @@ namespace WorkOrdersLib
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -360,22 +360,22 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 sinkHelper = new _IWorkOrdersBarEventProxyEvents_SinkHelper();
                 adviseCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out adviseCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out adviseCookie);
                 sinkHelper.m_dwCookie = adviseCookie;
                 sinkHelper.m_ImportRequestedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -389,7 +389,7 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -399,15 +399,15 @@ namespace WorkOrdersLib
                         while (true)
                         {
                             _IWorkOrdersBarEventProxyEvents_SinkHelper eventSinkHelper = (_IWorkOrdersBarEventProxyEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if (eventSinkHelper.m_ImportRequestedDelegate != null && eventSinkHelper.m_ImportRequestedDelegate.Equals((object)handler))
+                            if (eventSinkHelper.m_ImportRequestedDelegate != null && eventSinkHelper.m_ImportRequestedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
                                 else
@@ -426,7 +426,7 @@ namespace WorkOrdersLib
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -441,22 +441,22 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 sinkHelper = new _IWorkOrdersBarEventProxyEvents_SinkHelper();
                 adviseCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out adviseCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out adviseCookie);
                 sinkHelper.m_dwCookie = adviseCookie;
                 sinkHelper.m_ExportRequestedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -469,7 +469,7 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -479,15 +479,15 @@ namespace WorkOrdersLib
                         while (true)
                         {
                             _IWorkOrdersBarEventProxyEvents_SinkHelper eventSinkHelper = (_IWorkOrdersBarEventProxyEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if (eventSinkHelper.m_ExportRequestedDelegate != null && eventSinkHelper.m_ExportRequestedDelegate.Equals((object)handler))
+                            if (eventSinkHelper.m_ExportRequestedDelegate != null && eventSinkHelper.m_ExportRequestedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
                                 else
@@ -506,7 +506,7 @@ namespace WorkOrdersLib
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -521,22 +521,22 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 sinkHelper = new _IWorkOrdersBarEventProxyEvents_SinkHelper();
                 adviseCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out adviseCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out adviseCookie);
                 sinkHelper.m_dwCookie = adviseCookie;
                 sinkHelper.m_PrintRequestedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -549,7 +549,7 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -559,15 +559,15 @@ namespace WorkOrdersLib
                         while (true)
                         {
                             _IWorkOrdersBarEventProxyEvents_SinkHelper eventSinkHelper = (_IWorkOrdersBarEventProxyEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if (eventSinkHelper.m_PrintRequestedDelegate != null && eventSinkHelper.m_PrintRequestedDelegate.Equals((object)handler))
+                            if (eventSinkHelper.m_PrintRequestedDelegate != null && eventSinkHelper.m_PrintRequestedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
                                 else
@@ -586,7 +586,7 @@ namespace WorkOrdersLib
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -601,22 +601,22 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 sinkHelper = new _IWorkOrdersBarEventProxyEvents_SinkHelper();
                 adviseCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out adviseCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out adviseCookie);
                 sinkHelper.m_dwCookie = adviseCookie;
                 sinkHelper.m_TransferTemplateRequestedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -629,7 +629,7 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -639,15 +639,15 @@ namespace WorkOrdersLib
                         while (true)
                         {
                             _IWorkOrdersBarEventProxyEvents_SinkHelper eventSinkHelper = (_IWorkOrdersBarEventProxyEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if (eventSinkHelper.m_TransferTemplateRequestedDelegate != null && eventSinkHelper.m_TransferTemplateRequestedDelegate.Equals((object)handler))
+                            if (eventSinkHelper.m_TransferTemplateRequestedDelegate != null && eventSinkHelper.m_TransferTemplateRequestedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
                                 else
@@ -666,7 +666,7 @@ namespace WorkOrdersLib
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -681,22 +681,22 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 sinkHelper = new _IWorkOrdersBarEventProxyEvents_SinkHelper();
                 adviseCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out adviseCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out adviseCookie);
                 sinkHelper.m_dwCookie = adviseCookie;
                 sinkHelper.m_ConvertImageRequestedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -709,7 +709,7 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -719,15 +719,15 @@ namespace WorkOrdersLib
                         while (true)
                         {
                             _IWorkOrdersBarEventProxyEvents_SinkHelper eventSinkHelper = (_IWorkOrdersBarEventProxyEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if (eventSinkHelper.m_ConvertImageRequestedDelegate != null && eventSinkHelper.m_ConvertImageRequestedDelegate.Equals((object)handler))
+                            if (eventSinkHelper.m_ConvertImageRequestedDelegate != null && eventSinkHelper.m_ConvertImageRequestedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
                                 else
@@ -746,7 +746,7 @@ namespace WorkOrdersLib
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -761,22 +761,22 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 sinkHelper = new _IWorkOrdersBarEventProxyEvents_SinkHelper();
                 adviseCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out adviseCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out adviseCookie);
                 sinkHelper.m_dwCookie = adviseCookie;
                 sinkHelper.m_RefreshRequestedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -789,7 +789,7 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -799,15 +799,15 @@ namespace WorkOrdersLib
                         while (true)
                         {
                             _IWorkOrdersBarEventProxyEvents_SinkHelper eventSinkHelper = (_IWorkOrdersBarEventProxyEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if (eventSinkHelper.m_RefreshRequestedDelegate != null && eventSinkHelper.m_RefreshRequestedDelegate.Equals((object)handler))
+                            if (eventSinkHelper.m_RefreshRequestedDelegate != null && eventSinkHelper.m_RefreshRequestedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
                                 else
@@ -826,7 +826,7 @@ namespace WorkOrdersLib
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -841,22 +841,22 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 sinkHelper = new _IWorkOrdersBarEventProxyEvents_SinkHelper();
                 adviseCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out adviseCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out adviseCookie);
                 sinkHelper.m_dwCookie = adviseCookie;
                 sinkHelper.m_PurgeRequestedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -869,7 +869,7 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -879,15 +879,15 @@ namespace WorkOrdersLib
                         while (true)
                         {
                             _IWorkOrdersBarEventProxyEvents_SinkHelper eventSinkHelper = (_IWorkOrdersBarEventProxyEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if (eventSinkHelper.m_PurgeRequestedDelegate != null && eventSinkHelper.m_PurgeRequestedDelegate.Equals((object)handler))
+                            if (eventSinkHelper.m_PurgeRequestedDelegate != null && eventSinkHelper.m_PurgeRequestedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
                                 else
@@ -906,7 +906,7 @@ namespace WorkOrdersLib
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -921,22 +921,22 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 sinkHelper = new _IWorkOrdersBarEventProxyEvents_SinkHelper();
                 adviseCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out adviseCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out adviseCookie);
                 sinkHelper.m_dwCookie = adviseCookie;
                 sinkHelper.m_PageSetupRequestedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -949,7 +949,7 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -959,15 +959,15 @@ namespace WorkOrdersLib
                         while (true)
                         {
                             _IWorkOrdersBarEventProxyEvents_SinkHelper eventSinkHelper = (_IWorkOrdersBarEventProxyEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if (eventSinkHelper.m_PageSetupRequestedDelegate != null && eventSinkHelper.m_PageSetupRequestedDelegate.Equals((object)handler))
+                            if (eventSinkHelper.m_PageSetupRequestedDelegate != null && eventSinkHelper.m_PageSetupRequestedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
                                 else
@@ -986,7 +986,7 @@ namespace WorkOrdersLib
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -1001,22 +1001,22 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 sinkHelper = new _IWorkOrdersBarEventProxyEvents_SinkHelper();
                 adviseCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out adviseCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out adviseCookie);
                 sinkHelper.m_dwCookie = adviseCookie;
                 sinkHelper.m_AnalyzeImageRequestedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -1029,7 +1029,7 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -1039,15 +1039,15 @@ namespace WorkOrdersLib
                         while (true)
                         {
                             _IWorkOrdersBarEventProxyEvents_SinkHelper eventSinkHelper = (_IWorkOrdersBarEventProxyEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if (eventSinkHelper.m_AnalyzeImageRequestedDelegate != null && eventSinkHelper.m_AnalyzeImageRequestedDelegate.Equals((object)handler))
+                            if (eventSinkHelper.m_AnalyzeImageRequestedDelegate != null && eventSinkHelper.m_AnalyzeImageRequestedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
                                 else
@@ -1066,7 +1066,7 @@ namespace WorkOrdersLib
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -1081,22 +1081,22 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 sinkHelper = new _IWorkOrdersBarEventProxyEvents_SinkHelper();
                 adviseCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out adviseCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out adviseCookie);
                 sinkHelper.m_dwCookie = adviseCookie;
                 sinkHelper.m_SendToMailRequestedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -1109,7 +1109,7 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -1119,15 +1119,15 @@ namespace WorkOrdersLib
                         while (true)
                         {
                             _IWorkOrdersBarEventProxyEvents_SinkHelper eventSinkHelper = (_IWorkOrdersBarEventProxyEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if (eventSinkHelper.m_SendToMailRequestedDelegate != null && eventSinkHelper.m_SendToMailRequestedDelegate.Equals((object)handler))
+                            if (eventSinkHelper.m_SendToMailRequestedDelegate != null && eventSinkHelper.m_SendToMailRequestedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
                                     break;
                                 }
                                 else
@@ -1146,7 +1146,7 @@ namespace WorkOrdersLib
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -1159,7 +1159,7 @@ namespace WorkOrdersLib
             // The cast throws InvalidCastException if the container does not implement
             // IConnectionPointContainer. A false trackResurrection means Target becomes null as
             // soon as the container is collected.
-            this.m_wkConnectionPointContainer = new System.WeakReference((object)(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false);
+            this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false);
         }
 
         /// <summary>
@@ -1172,14 +1172,14 @@ namespace WorkOrdersLib
             bool __lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref __lockTaken);
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
                 if (this.m_ConnectionPoint != null)
                 {
                     foreach (_IWorkOrdersBarEventProxyEvents_SinkHelper eventSinkHelper in this.m_aEventSinkHelpers)
                         this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
                 }
             }
             catch (System.Exception)
@@ -1188,7 +1188,7 @@ namespace WorkOrdersLib
             finally
             {
                 if (__lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -1197,7 +1197,7 @@ namespace WorkOrdersLib
             typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Suppressing finalization after the explicit call keeps the same cleanup from running
             // a second time on the finalizer thread.
-            System.GC.SuppressFinalize((object)this);
+            System.GC.SuppressFinalize(this);
         }
     }
 
@@ -1240,7 +1240,7 @@ namespace WorkOrdersLib
         internal _IPreDisconnectHandlerEvents_SinkHelper()
         {
             this.m_dwCookie = 0;
-            this.m_HandlePreDisconnectRequestedDelegate = (_IPreDisconnectHandlerEvents_HandlePreDisconnectRequestedEventHandler)null;
+            this.m_HandlePreDisconnectRequestedDelegate = null;
         }
     }
 }

@@ -112,7 +112,7 @@ namespace WorkOrdersLib
             // fails and no sink can be advised.
             System.Guid t_uuid = new System.Guid(new System.Byte[] { 23, 250, 76, 225, 150, 189, 249, 67, 148, 104, 24, 35, 148, 191, 219, 133 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref t_uuid, out t_ConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(t_ConnectionPoint));
+            m_ConnectionPoint = t_ConnectionPoint;
             // A fresh list is made each time the provider reconnects, because removing the last
             // handler drops the old one.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -551,7 +551,7 @@ namespace WorkOrdersLib
             // interface _ITemplatesViewEvents_SinkHelper implements.
             System.Guid t_uuid = new System.Guid(new System.Byte[] { 104, 139, 188, 219, 4, 44, 131, 78, 187, 123, 39, 23, 88, 107, 250, 225 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref t_uuid, out t_ConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(t_ConnectionPoint));
+            m_ConnectionPoint = t_ConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
             return;
         }

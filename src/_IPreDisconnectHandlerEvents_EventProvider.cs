@@ -17,7 +17,7 @@ namespace WorkOrdersLib
             // interface _IPreDisconnectHandlerEvents_SinkHelper implements.
             System.Guid t_uuid = new System.Guid(new System.Byte[] { 204, 215, 31, 172, 76, 13, 71, 65, 129, 5, 67, 229, 47, 186, 134, 244 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref t_uuid, out t_ConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(t_ConnectionPoint));
+            m_ConnectionPoint = t_ConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
             return;
         }

@@ -39,7 +39,7 @@ namespace WorkOrdersLib {
 		    ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tempGuid, out tempCP);
 		    // This line runs only when FindConnectionPoint succeeded. If the lookup throws, both
 		    // fields stay null and the next add call repeats the lookup.
-		    m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempCP));
+		    m_ConnectionPoint = tempCP;
 		    // The list is created together with the connection point, which keeps the rule that
 		    // both are null or both are set. A remove call that finds a null list can rely on
 		    // nothing being advised.
