@@ -9,7 +9,7 @@ namespace WorkOrdersLib
     /// </summary>
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public sealed class _IWorkOrdersViewEvents_SinkHelper : object, WorkOrdersLib._IWorkOrdersViewEvents
+    public sealed class _IWorkOrdersViewEvents_SinkHelper : WorkOrdersLib._IWorkOrdersViewEvents
     {
         public WorkOrdersLib._IWorkOrdersViewEvents_ConvertImageToTemplateRequestedEventHandler m_ConvertImageToTemplateRequestedDelegate;
 
@@ -86,7 +86,7 @@ namespace WorkOrdersLib
             m_SortOrderChangedDelegate = null;
         }
     }
-    internal sealed partial class _IWorkOrdersViewEvents_EventProvider : object, WorkOrdersLib._IWorkOrdersViewEvents_Event, System.IDisposable
+    internal sealed partial class _IWorkOrdersViewEvents_EventProvider : WorkOrdersLib._IWorkOrdersViewEvents_Event, System.IDisposable
     {
         /// <summary>
         /// The container is held weakly so that subscribing does not keep the COM source alive.
@@ -208,9 +208,7 @@ namespace WorkOrdersLib
                             t_Index++;
                         } while (t_Count > t_Index);
                     }
-                    ;
                 }
-                ;
             }
             finally
             {
@@ -285,9 +283,7 @@ namespace WorkOrdersLib
                             t_Index++;
                         } while (t_Count > t_Index);
                     }
-                    ;
                 }
-                ;
             }
             finally
             {
@@ -362,9 +358,7 @@ namespace WorkOrdersLib
                             t_Index++;
                         } while (t_Count > t_Index);
                     }
-                    ;
                 }
-                ;
             }
             finally
             {
@@ -439,9 +433,7 @@ namespace WorkOrdersLib
                             t_Index++;
                         } while (t_Count > t_Index);
                     }
-                    ;
                 }
-                ;
             }
             finally
             {
@@ -511,7 +503,7 @@ namespace WorkOrdersLib
     /// </summary>
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public sealed class _ITemplatesViewEvents_SinkHelper : object, WorkOrdersLib._ITemplatesViewEvents
+    public sealed class _ITemplatesViewEvents_SinkHelper : WorkOrdersLib._ITemplatesViewEvents
     {
         public WorkOrdersLib._ITemplatesViewEvents_TransferTemplateRequestedEventHandler m_TransferTemplateRequestedDelegate;
 
@@ -535,7 +527,7 @@ namespace WorkOrdersLib
             m_TransferTemplateRequestedDelegate = null;
         }
     }
-    internal sealed partial class _ITemplatesViewEvents_EventProvider : object, WorkOrdersLib._ITemplatesViewEvents_Event, System.IDisposable
+    internal sealed partial class _ITemplatesViewEvents_EventProvider : WorkOrdersLib._ITemplatesViewEvents_Event, System.IDisposable
     {
         /// <summary>
         /// The weak container reference, lazy Init and last-handler teardown work as in the
@@ -625,9 +617,7 @@ namespace WorkOrdersLib
                             t_Index++;
                         } while (t_Count > t_Index);
                     }
-                    ;
                 }
-                ;
             }
             finally
             {
@@ -692,7 +682,7 @@ namespace WorkOrdersLib
     /// </summary>
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public sealed class _IWorkOrdersWorkerEvents_SinkHelper : object, WorkOrdersLib._IWorkOrdersWorkerEvents
+    public sealed class _IWorkOrdersWorkerEvents_SinkHelper : WorkOrdersLib._IWorkOrdersWorkerEvents
     {
         public WorkOrdersLib._IWorkOrdersWorkerEvents_SystemConnectedEventHandler m_SystemConnectedDelegate;
 

@@ -5,7 +5,7 @@ namespace WorkOrdersLib
     /// container reference, lazy Init and last-handler teardown work as in the work-orders view
     /// provider.
     /// </summary>
-    internal sealed class _IPreDisconnectHandlerEvents_EventProvider : object, WorkOrdersLib._IPreDisconnectHandlerEvents_Event, System.IDisposable
+    internal sealed class _IPreDisconnectHandlerEvents_EventProvider : WorkOrdersLib._IPreDisconnectHandlerEvents_Event, System.IDisposable
     {
         private System.WeakReference m_wkConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -84,9 +84,7 @@ namespace WorkOrdersLib
                             t_Index++;
                         } while (t_Count > t_Index);
                     }
-                    ;
                 }
-                ;
             }
             finally
             {
